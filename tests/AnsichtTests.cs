@@ -6,7 +6,6 @@ namespace DatenbankViewer.Tests
 {
     public class AnsichtTests
     {
-        const string kopf = "Nr#Produkt#Adresse#User#Passwort#Datenbankname";
         // The database and user that .ci/run creates on the MariaDB server.
         const string lager = "1#Lager#localhost#viewer#viewer_pw#viewer_test";
 
@@ -28,7 +27,7 @@ namespace DatenbankViewer.Tests
         [Fact]
         public void produkt_und_tabelle_zeigen_die_zeilen()
         {
-            frm_pruefsystem haupt = Hilfe.hauptfenster(kopf, lager);
+            frm_pruefsystem haupt = Hilfe.hauptfenster(Hilfe.kopf, lager);
             haupt.Show();
             waehle(haupt, "cmb_produkt", "Lager");
             waehle(haupt, "cmb_tabelle", "artikel");
@@ -41,7 +40,7 @@ namespace DatenbankViewer.Tests
         [Fact]
         public void falsches_passwort_meldet_fehler_und_leert_das_raster()
         {
-            frm_pruefsystem haupt = Hilfe.hauptfenster(kopf, lager, "2#Kaputt#localhost#viewer#falsch#viewer_test");
+            frm_pruefsystem haupt = Hilfe.hauptfenster(Hilfe.kopf, lager, "2#Kaputt#localhost#viewer#falsch#viewer_test");
             haupt.Show();
             waehle(haupt, "cmb_produkt", "Lager");
             waehle(haupt, "cmb_tabelle", "artikel");

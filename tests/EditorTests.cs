@@ -8,7 +8,6 @@ namespace DatenbankViewer.Tests
 {
     public class EditorTests
     {
-        const string kopf = "Nr#Produkt#Adresse#User#Passwort#Datenbankname";
 
         [Fact]
         public void passwort_oeffnet_den_editor_nur_wenn_es_stimmt()
@@ -50,7 +49,7 @@ namespace DatenbankViewer.Tests
         [Fact]
         public void liste_zeigt_produkt_adresse_datenbankname_und_user()
         {
-            frm_datenbanken editor = new frm_datenbanken(Hilfe.hauptfenster(kopf, "1#Lager#localhost#viewer#geheim#lager_db", "2#Kasse#db2#k#p#kasse_db"));
+            frm_datenbanken editor = new frm_datenbanken(Hilfe.hauptfenster(Hilfe.kopf, "1#Lager#localhost#viewer#geheim#lager_db", "2#Kasse#db2#k#p#kasse_db"));
             editor.Show();
             ListView liste = Hilfe.finde<ListView>(editor, "listView1");
             Assert.Equal(2, liste.Items.Count);
@@ -75,7 +74,7 @@ namespace DatenbankViewer.Tests
                 Hilfe.klick(dia, "btn_ok");
             });
             Hilfe.klick(editor, "btn_add_user");
-            Assert.Equal(new[] { kopf, "1#Lager#localhost#viewer#geheim#lager_db" }, File.ReadAllLines(haupt.config_dir + "datenbase.shsw"));
+            Assert.Equal(new[] { Hilfe.kopf, "1#Lager#localhost#viewer#geheim#lager_db" }, File.ReadAllLines(haupt.config_dir + "datenbase.shsw"));
             Assert.Equal("Lager", Hilfe.finde<ListView>(editor, "listView1").Items[0].Text);
             editor.Close();
         }
@@ -83,7 +82,7 @@ namespace DatenbankViewer.Tests
         [Fact]
         public void entfernen_nimmt_die_gewaehlte_zeile_und_sichert_die_datei()
         {
-            string[] vorher = { kopf, "1#Lager#localhost#viewer#geheim#lager_db", "2#Kasse#db2#k#p#kasse_db" };
+            string[] vorher = { Hilfe.kopf, "1#Lager#localhost#viewer#geheim#lager_db", "2#Kasse#db2#k#p#kasse_db" };
             frm_pruefsystem haupt = Hilfe.hauptfenster(vorher);
             frm_datenbanken editor = new frm_datenbanken(haupt);
             editor.Show();
@@ -96,7 +95,7 @@ namespace DatenbankViewer.Tests
             ListView liste = Hilfe.finde<ListView>(editor, "listView1");
             liste.Items[0].Selected = true;
             Hilfe.klick(editor, "btn_remove");
-            Assert.Equal(new[] { kopf, vorher[2] }, File.ReadAllLines(haupt.config_dir + "datenbase.shsw"));
+            Assert.Equal(new[] { Hilfe.kopf, vorher[2] }, File.ReadAllLines(haupt.config_dir + "datenbase.shsw"));
             Assert.Equal(vorher, File.ReadAllLines(Directory.GetFiles(haupt.config_dir, "*_datenbase.shsw")[0]));
             Assert.Equal("Kasse", liste.Items[0].Text);
             editor.Close();

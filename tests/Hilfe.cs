@@ -9,6 +9,9 @@ namespace DatenbankViewer.Tests
 {
     static class Hilfe
     {
+        // Header line of datenbase.shsw.
+        public const string kopf = "Nr#Produkt#Adresse#User#Passwort#Datenbankname";
+
         // A main window whose config_dir is a new temporary folder, with datenbase.shsw holding the lines given.
         public static frm_pruefsystem hauptfenster(params string[] zeilen)
         {
