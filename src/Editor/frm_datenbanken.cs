@@ -60,21 +60,16 @@ namespace DatenbankViewer.Editor
                 // List row n is file line n+1. With no selection this throws and the file is left
                 // untouched.
                 int index = this.listView1.SelectedIndices[0];
-                string[] config1 = System.IO.File.ReadAllLines(hauptfenster.config_dir + "datenbase.shsw");
-                string[] config2 = new string[config1.Length];
-                for (int i = 0; i < config1.Length; i++)
-                {
-                    config2[i] = config1[i];
-                }
-                config2[index + 1] = "";
+                string[] config = System.IO.File.ReadAllLines(hauptfenster.config_dir + "datenbase.shsw");
+                config[index + 1] = "";
 
-                string[] config3 = new string[config2.Length - 1];
+                string[] config_neu = new string[config.Length - 1];
                 int count = 0;
-                for (int i = 0; i < config2.Length; i++)
+                for (int i = 0; i < config.Length; i++)
                 {
-                    if (config2[i] != "")
+                    if (config[i] != "")
                     {
-                        config3[count] = config2[i];
+                        config_neu[count] = config[i];
                         count++;
                     }
                 }
@@ -90,7 +85,7 @@ namespace DatenbankViewer.Editor
 
                 }
 
-                System.IO.File.WriteAllLines(hauptfenster.config_dir + "datenbase.shsw", config3);
+                System.IO.File.WriteAllLines(hauptfenster.config_dir + "datenbase.shsw", config_neu);
                 load_config();
             }
             catch
